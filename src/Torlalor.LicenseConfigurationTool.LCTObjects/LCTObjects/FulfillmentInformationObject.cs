@@ -28,7 +28,12 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
 
         public FulfillmentInformationObject(string fulfillmentId, DateTime expiration, DateTime revalidateBy, string licenseName, FulfillmentStateEnum state, bool isExpirationWarningShown)
         {
-
+            _fulfillmentId = fulfillmentId;
+            _expiration = expiration;
+            _revalidateBy = revalidateBy;
+            _licenseName = licenseName;
+            _state = state;
+            _isExpirationWarningShown = isExpirationWarningShown;
         }
         #region getter setter
         public string LicenseName

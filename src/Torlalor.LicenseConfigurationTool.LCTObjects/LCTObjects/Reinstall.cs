@@ -38,7 +38,8 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
 
         public Reinstall(string name, LCMStatusEnum faultMessage)
         {
-
+            _name = name;
+            _status = faultMessage;
         }
     }
 }

@@ -21,7 +21,9 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
 
         public ReinstallInformationObject(string fulfillmentId, string activationId, string licenseName)
         {
-
+            _fulfillmentId = fulfillmentId;
+            _activationId = activationId;
+            _licenseName = licenseName;
         }
 
         #region getter setter

@@ -23,7 +23,9 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
 
         public UpdateInformationObject(string fulfillmentId, string licenseName, DateTime expiry)
         {
-
+            _fulfillmentId = fulfillmentId;
+            _licenseName = licenseName;
+            _expiry = expiry;
         }
 
         #region getter setter

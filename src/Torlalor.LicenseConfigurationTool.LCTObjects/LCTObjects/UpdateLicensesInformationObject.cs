@@ -18,7 +18,10 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
 
         public UpdateLicensesInformationObject(string fulfillmentId, string licenseName, UpdateOperationEnum updateAttempted, LCMStatusEnum outCome)
         {
-
+            _fulfillmentId = fulfillmentId;
+            _licenseName = licenseName;
+            _updateStatus = updateAttempted;
+            _outcome = outCome;
         }
 
         #region getter setter
