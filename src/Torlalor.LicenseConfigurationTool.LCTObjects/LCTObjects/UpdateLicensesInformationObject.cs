@@ -6,7 +6,7 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
 
         private string _fulfillmentId;
         private string _licenseName;
-        private UpdateOperationEnum _updateStatus;
+        private UpdateOperationEnum _updateAttempted;
         private LCMStatusEnum _outcome;
 
         #endregion
@@ -20,7 +20,7 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
         {
             _fulfillmentId = fulfillmentId;
             _licenseName = licenseName;
-            _updateStatus = updateAttempted;
+            _updateAttempted = updateAttempted;
             _outcome = outCome;
         }
 
@@ -53,11 +53,11 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
         {
             get
             {
-                return _updateStatus;
+                return _updateAttempted;
             }
             set
             {
-                _updateStatus = value;
+                _updateAttempted = value;
             }
         }
 
