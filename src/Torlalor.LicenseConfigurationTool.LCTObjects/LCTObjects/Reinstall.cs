@@ -36,10 +36,10 @@ namespace Torlalor.LicenseConfigurationTool.LCTObjects
 
         #endregion
 
-        public Reinstall(string name, LCMStatusEnum faultMessage)
+        public Reinstall(string name, LCMStatusEnum status)
         {
             _name = name;
-            _status = faultMessage;
+            _status = status;
         }
     }
 }
